@@ -14,7 +14,7 @@ namespace Top.Api.Response
 		/// </summary>
 		[XmlArray("post_temp")]
 		[XmlArrayItem("post_temp")]
-		public List<ItemCat> ItemPosttemp { get; set; }
+		public List<Post_temp> ItemPosttemp { get; set; }
 
 		/// <summary>
 		/// Filled from the "last_modified" element and kept as unparsed text.
