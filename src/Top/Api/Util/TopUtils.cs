@@ -32,10 +32,6 @@ namespace Top.Api.Util
 		{
 			foreach (JsonPropertyInfo property in typeInfo.Properties)
 			{
-				if (property.AttributeProvider == null)
-				{
-					continue;
-				}
 				foreach (object attribute in property.AttributeProvider.GetCustomAttributes(true))
 				{
 					if (attribute is XmlElementAttribute)
