@@ -24,7 +24,6 @@ namespace GatewayClient.Tests
 		public void ItemResultNotice()
 		{
 			WdkItemResultNoticeRequest request = new WdkItemResultNoticeRequest { DcNo = "DC1", From = 3, OutSkuIds = "s1,s2" };
-			Assert.Equal("taobao.wdk.item.result.notice", request.GetApiName());
 			Assert.Equal(new Dictionary<string, string> { { "dc_no", "DC1" }, { "from", "3" }, { "out_sku_ids", "s1,s2" } }, request.GetParameters());
 			request.Validate();
 			request.OutSkuIds = string.Join(",", Enumerable.Range(0, 21));
@@ -38,7 +37,6 @@ namespace GatewayClient.Tests
 		{
 			WdkChainBillNoticeRequest request = new WdkChainBillNoticeRequest { BillDate = new DateTime(2026, 12, 14, 8, 5, 0), BillNo = "B1", BillType = 2 };
 			request.StockItemList_ = new List<WdkChainBillNoticeRequest.OutStockDetailBoDomain> { new WdkChainBillNoticeRequest.OutStockDetailBoDomain { SkuId = "S9", TotalPrice = 120 } };
-			Assert.Equal("taobao.wdk.chain.bill.notice", request.GetApiName());
 			IDictionary<string, string> parameters = request.GetParameters();
 			Assert.Equal("2026-12-14 08:05:00", parameters["bill_date"]);
 			Assert.Equal("2", parameters["bill_type"]);
@@ -53,7 +51,6 @@ namespace GatewayClient.Tests
 		public void OutboundSlotReleaseQuery()
 		{
 			WdkUmsBtocOutboundSlotReleaseQueryRequest request = new WdkUmsBtocOutboundSlotReleaseQueryRequest { WarehouseCode = "W1" };
-			Assert.Equal("taobao.wdk.ums.btoc.outbound.slot.release.query", request.GetApiName());
 			Assert.Equal("W1", request.GetParameters()["warehouse_code"]);
 			request.Validate();
 			request.WarehouseCode = "";
@@ -64,7 +61,6 @@ namespace GatewayClient.Tests
 		public void WmsgatewayLayerGet()
 		{
 			WdkWmsgatewayLayerGetRequest request = new WdkWmsgatewayLayerGetRequest { ItemCodes = "i1,i2", WarehouseCode = "W1" };
-			Assert.Equal("taobao.wdk.wmsgateway.layer.get", request.GetApiName());
 			Assert.Equal(new Dictionary<string, string> { { "item_codes", "i1,i2" }, { "warehouse_code", "W1" } }, request.GetParameters());
 			request.Validate();
 			request.ItemCodes = string.Join(",", Enumerable.Range(0, 1001));

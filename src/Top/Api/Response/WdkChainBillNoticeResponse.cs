@@ -3,7 +3,7 @@ using Top.Api;
 namespace Top.Api.Response
 {
 	/// <summary>
-	/// TOP API: taobao.wdk.chain.bill.notice response.
+	/// TOP API: the reply to WdkChainBillNoticeRequest.
 	/// </summary>
 	public class WdkChainBillNoticeResponse : TopResponse
 	{

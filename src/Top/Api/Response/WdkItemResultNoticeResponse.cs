@@ -3,7 +3,7 @@ using Top.Api;
 namespace Top.Api.Response
 {
 	/// <summary>
-	/// TOP API: taobao.wdk.item.result.notice response.
+	/// TOP API: the reply to WdkItemResultNoticeRequest.
 	/// </summary>
 	public class WdkItemResultNoticeResponse : TopResponse
 	{

@@ -3,7 +3,7 @@ using Top.Api;
 namespace Top.Api.Response
 {
 	/// <summary>
-	/// TOP API: taobao.wdk.ums.btoc.outbound.slot.release.query response.
+	/// TOP API: the reply to WdkUmsBtocOutboundSlotReleaseQueryRequest.
 	/// </summary>
 	public class WdkUmsBtocOutboundSlotReleaseQueryResponse : TopResponse
 	{

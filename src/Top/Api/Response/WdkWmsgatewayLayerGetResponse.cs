@@ -3,7 +3,7 @@ using Top.Api;
 namespace Top.Api.Response
 {
 	/// <summary>
-	/// TOP API: taobao.wdk.wmsgateway.layer.get response.
+	/// TOP API: the reply to WdkWmsgatewayLayerGetRequest.
 	/// </summary>
 	public class WdkWmsgatewayLayerGetResponse : TopResponse
 	{
