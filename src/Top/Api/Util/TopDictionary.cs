@@ -17,7 +17,7 @@ namespace Top.Api.Util
 			string strValue;
 			if (value is DateTime)
 			{
-				strValue = ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+				strValue = ((DateTime)value).ToString(TopUtils.DateTimeFormat, CultureInfo.InvariantCulture);
 			}
 			else
 			{

@@ -12,6 +12,11 @@ namespace Top.Api.Util
 	/// </summary>
 	public static class TopUtils
 	{
+		/// <summary>
+		/// The form in which the gateway takes a date and time, in a parameter or in JSON.
+		/// </summary>
+		internal const string DateTimeFormat = "yyyy-MM-dd HH:mm:ss";
+
 		private static readonly JsonSerializerOptions JsonOptions = new JsonSerializerOptions
 		{
 			DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull,
@@ -55,7 +60,7 @@ namespace Top.Api.Util
 
 			public override void Write(Utf8JsonWriter writer, DateTime value, JsonSerializerOptions options)
 			{
-				writer.WriteStringValue(value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
+				writer.WriteStringValue(value.ToString(DateTimeFormat, CultureInfo.InvariantCulture));
 			}
 		}
 	}
