@@ -55,8 +55,8 @@ namespace GatewayClient.Tests
 		[Fact]
 		public void JsonUsesWireNamesAndLeavesOutNulls()
 		{
-			IxvonexWdkMarketingItempoolActivityCreateRequest.PeriodConfigDomain period = new IxvonexWdkMarketingItempoolActivityCreateRequest.PeriodConfigDomain { Weekdays = new List<string> { "1", "7" } };
-			Assert.Equal("{\"weekdays\":[\"1\",\"7\"]}", TopUtils.ObjectToJson(period));
+			IxvonexWdkMarketingItempoolActivityCreateRequest.PeriodConfigDomain period = new IxvonexWdkMarketingItempoolActivityCreateRequest.PeriodConfigDomain { Weekdays = new List<long> { 1, 7 } };
+			Assert.Equal("{\"weekdays\":[1,7]}", TopUtils.ObjectToJson(period));
 			Assert.Equal("[{\"start_time\":\"2026-03-04 05:06:07\"}]", TopUtils.ObjectToJson(new List<IxvonexWdkTxdCrmMemberBackflowRequest.OuterUserBoDomain>
 			{
 				new IxvonexWdkTxdCrmMemberBackflowRequest.OuterUserBoDomain { StartTime = new DateTime(2026, 3, 4, 5, 6, 7) }

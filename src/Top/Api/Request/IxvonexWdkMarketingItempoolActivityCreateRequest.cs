@@ -442,7 +442,7 @@ namespace Top.Api.Request
              /// </summary>
              [XmlArray("terminals")]
              [XmlArrayItem("number")]
-             public System.Collections.Generic.List<string> Terminals { get; set; }
+             public System.Collections.Generic.List<long> Terminals { get; set; }
 
              /// <summary>
              /// 淘点点特供人群ID
@@ -588,7 +588,7 @@ namespace Top.Api.Request
              /// </summary>
              [XmlArray("weekdays")]
              [XmlArrayItem("number")]
-             public System.Collections.Generic.List<string> Weekdays { get; set; }
+             public System.Collections.Generic.List<long> Weekdays { get; set; }
 
         }
 
