@@ -20,7 +20,7 @@ namespace Top.Api.Response
 		/// Filled from the "last_modified" element and kept as unparsed text.
 		/// </summary>
 		[XmlElement("last_modified")]
-		 public string count { get; set;}
+		 public string LastModified { get; set;}
 
 	}
 }
